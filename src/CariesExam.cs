@@ -243,4 +243,282 @@ namespace Drarenia.Integration {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum months__caries__free_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        under12,
+        
+        /// <remarks/>
+        from12to36,
+        
+        /// <remarks/>
+        over36,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum fluor__prod__used_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum liquids__crib__bed_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum times__sugar_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        under3,
+        
+        /// <remarks/>
+        from3to5,
+        
+        /// <remarks/>
+        over5,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum mother__decay_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum sibling__caries_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum ortho__appliance_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum tooth__fracture_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum root__canal__fillings_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum brux__grind__clench_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum pierced__tongue_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum root__surfaces_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum erosion_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum dry__mouth_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum major__health__change_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum target__tooth_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum target__tooth__question_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
 }

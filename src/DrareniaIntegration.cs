@@ -310,6 +310,30 @@ namespace Drarenia.Integration {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
     [System.SerializableAttribute()]
+    public enum gender_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        male,
+        
+        female,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum pregnant_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -638,5 +662,369 @@ namespace Drarenia.Integration {
                 this.lower__left__rblField = value;
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum dental__care_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        regular,
+        
+        irregular,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum smoking__history_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        never,
+        
+        former,
+        
+        current,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum diabetic_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum perio__surgery__pockets_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__right__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__anterior__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__left__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__right__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__anterior__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__left__bleed__probing_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum vbone__lesions_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum restorations__cbgm_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum furcation_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum calc__radiog_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        yes,
+        
+        no,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum oral__hygiene_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        good,
+        
+        fair,
+        
+        poor,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__right__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__anterior__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__left__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__right__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__anterior__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__left__pd_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        normal,
+        
+        moderate,
+        
+        deep,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__right__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__anterior__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum upper__left__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__right__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__anterior__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lower__left__rbl_option {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        none,
+        
+        slight,
+        
+        moderate,
+        
+        severe,
     }
 }

@@ -503,4 +503,540 @@ namespace Drarenia.Integration {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum race_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        white,
+        
+        /// <remarks/>
+        black,
+        
+        /// <remarks/>
+        asian,
+        
+        /// <remarks/>
+        hispanic,
+        
+        /// <remarks/>
+        other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__breast_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__colon__rectum_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__lung__bronchus_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__oral__cavity_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__prostate_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__skin_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__urinary__bladder_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__uterine_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum patientcancer__other_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__breast_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__colon__rectum_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__lung__bronchus_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__oral__cavity_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__prostate_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__skin_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__urinary__bladder_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__uterine_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum familycancer__other_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum cigarette__use_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        never,
+        
+        /// <remarks/>
+        former,
+        
+        /// <remarks/>
+        current,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum cigar__pipe__use_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        never,
+        
+        /// <remarks/>
+        former,
+        
+        /// <remarks/>
+        current,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum tobacco__use_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        never,
+        
+        /// <remarks/>
+        former,
+        
+        /// <remarks/>
+        current,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum alcohol__use_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        light,
+        
+        /// <remarks/>
+        moderate,
+        
+        /// <remarks/>
+        heavy,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum examination_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        normal,
+        
+        /// <remarks/>
+        abnormal,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__white_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__red_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__red__white_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__ulcer_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__swelling_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__tissue__enlargement_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__induration_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum lesions__non__odontogenic__radiolucency_option {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
 }

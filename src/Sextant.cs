@@ -50,4 +50,11 @@ namespace Drarenia.Integration
        
         #endregion
     }
+    public enum Plaque
+    {
+        None,
+        Light,
+        Moderate,
+        Heavy
+    }
 }
