@@ -255,8 +255,9 @@ namespace Drarenia.Integration {
         private string DrareniaRootPath {
             get {
                 try {
-                    RegistryKey key=Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Drarenia\OHIS");
-                    return (string) key.GetValue("directory",@"C:\Program Files\DrareNia v3.0\");
+                    using (RegistryKey key=Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Drarenia\OHIS", false)) {
+                        return (string) key.GetValue("directory",@"C:\Program Files\DrareNia v3.0\");
+                    }
                 } catch {
                     return Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 }
@@ -303,7 +304,7 @@ namespace Drarenia.Integration {
             startInfo.UseShellExecute = false;
             startInfo.WindowStyle = ProcessWindowStyle.Hidden;
             startInfo.CreateNoWindow = true;
-            Process.Start(startInfo);
+            Process.Start(startInfo).Dispose();
         }
         
     }
