@@ -213,8 +213,7 @@ namespace Drarenia.Integration {
             lock (serializerLock) {
                 using (StringWriter writer = new StringWriter()) {
                     Serializer.Serialize(writer, this);
-                    string cdata = writer.ToString();
-                    return cdata;
+                    return writer.ToString();
                 }
             }
 		}
@@ -293,13 +292,12 @@ namespace Drarenia.Integration {
         public void SaveAndLoad() {
             ToXmlFile();
             string javaw = Path.Combine(DrareniaRootPath, @"_jvm\bin\javaw.exe");
-            string cmd = javaw;
             string arg = @"-jar DrareniaRiskCalculator.jar """ + 
                 partner__id + "/" + partner__system__id + @"""";
 
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.WorkingDirectory = DrareniaRootPath;
-            startInfo.FileName = cmd;
+            startInfo.FileName = javaw;
             startInfo.Arguments = arg;
             startInfo.UseShellExecute = false;
             startInfo.WindowStyle = ProcessWindowStyle.Hidden;
